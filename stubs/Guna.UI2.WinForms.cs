@@ -1,4 +1,4 @@
-// Stands in for the NuGet package Guna.UI2.WinForms, which isn't served here; the sources use only its namespace.
+// Stand-in for the unserved NuGet package Guna.UI2.WinForms; the sources use only its namespace.
 namespace Guna.UI2.WinForms
 {
 }

@@ -1,4 +1,4 @@
-// Stands in for the NuGet package Memory.dll, which isn't served here; the sources use only its namespace.
+// Stand-in for the unserved NuGet package Memory.dll; the sources use only its namespace.
 namespace Memory
 {
 }
