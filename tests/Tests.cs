@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Reflection;
 using AudioChanger.Effects;
 using Xunit;
 
@@ -27,6 +28,14 @@ namespace AudioChanger.Tests
         public void UnsetLineShapeColorIsEmptyNotBlack()
         {
             Assert.Equal(Color.Empty, new LineShape().Color);
+        }
+
+        [Fact]
+        public void AssemblyCarriesVersionInfo()
+        {
+            var assembly = typeof(LineShape).Assembly;
+            Assert.Equal("6.5.5.0", assembly.GetName().Version.ToString());
+            Assert.Equal("5.7.0", assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion);
         }
     }
 }
